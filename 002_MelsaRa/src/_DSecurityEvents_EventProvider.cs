@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Collections;
+
+namespace MelsaRa
+{
+	internal sealed partial class _DSecurityEvents_EventProvider : _DSecurityEvents_Event, IDisposable
+	{
+		private IConnectionPointContainer m_ConnectionPointContainer;
+		private ArrayList m_aEventSinkHelpers;
+		private IConnectionPoint m_ConnectionPoint;
+
+		#region IEventProvider Members
+
+		/// <summary>Subscribe to connection point.</summary>
+		private void Init()
+		{
+			IConnectionPoint tmpConnectionPoint=null;
+			Guid tmpIID = new Guid(new byte[]{ 0x99, 0xB5, 0x81, 0x55, 0x53, 0x7A, 0x44, 0x42, 0x88, 0x0C, 0x8B, 0xF9, 0xB6, 0x6C, 0x26, 0x55});
+			// A container without this event interface surfaces as an exception.
+			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID,out tmpConnectionPoint);
+			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+		public _DSecurityEvents_EventProvider(Object connectionPointContainer)
+		{
+			// The cast fails here if the object lacks IConnectionPointContainer; the connection
+			// point itself is looked up later, in Init.
+			m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+		}
+
+		/// <summary>Release event source.</summary>
+		public void Dispose()
+		{
+			this.Finalize();
+			// Cleanup already ran, so skip the finalizer.
+			GC.SuppressFinalize(this);
+		}
+		#endregion
+	}
+}
