@@ -37,6 +37,18 @@ namespace MelsaRa
 			// Cleanup already ran, so skip the finalizer.
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>Unsubscribe every sink helper and release the connection point.</summary>
+#pragma warning disable 0465 // a plain method that Dispose calls, not a destructor
+		public void Finalize()
+		{
+			if (m_ConnectionPoint == null)
+				return;
+			foreach (_DSecurityEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+				m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+			Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
+		}
 		#endregion
 	}
 }
