@@ -16,11 +16,11 @@ namespace MelsaRa
 		/// <summary>Subscribe to connection point.</summary>
 		private void Init()
 		{
-			IConnectionPoint tmpConnectionPoint=null;
-			Guid tmpIID = new Guid(new byte[]{ 0x99, 0xB5, 0x81, 0x55, 0x53, 0x7A, 0x44, 0x42, 0x88, 0x0C, 0x8B, 0xF9, 0xB6, 0x6C, 0x26, 0x55});
+			IConnectionPoint tmpConnectionPoint;
+			Guid tmpIID = typeof(_DSecurityEvents).GUID;
 			// A container without this event interface surfaces as an exception.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID,out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		public _DSecurityEvents_EventProvider(Object connectionPointContainer)
